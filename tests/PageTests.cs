@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -25,18 +24,20 @@ public sealed class SiteFixture : IDisposable
         procSite = Process.Start(psiStart);
         using (HttpClient client = new HttpClient())
         {
-            for (int iTry = 0; ; iTry++)
+            for (int iTry = 0; iTry < 180 && !procSite.HasExited; iTry++)
             {
                 try
                 {
                     if (client.GetAsync(SITE + "SignIn.aspx").Result.StatusCode == HttpStatusCode.OK) return;
                 }
-                catch (AggregateException) when (iTry < 180 && !procSite.HasExited)
+                catch (AggregateException)
                 {
                 }
                 Thread.Sleep(1000);
             }
         }
+        Dispose();
+        throw new InvalidOperationException("The site did not start.");
     }
 
     public void Dispose()

@@ -76,7 +76,7 @@ public class UserTests
         Assert.Equal("strUserID=U1001&strGroupID=G01&Index=1", CryptoQueryStringHandler.DecryptQueryStrings(strEncrypted, "key one"));
 
         Assert.ThrowsAny<Exception>(() => CryptoQueryStringHandler.DecryptQueryStrings(strEncrypted, "key two"));
-        string strAltered = (strEncrypted[20] == 'A' ? "B" : "A") + strEncrypted.Substring(1);
+        string strAltered = (strEncrypted[0] == 'A' ? "B" : "A") + strEncrypted.Substring(1);
         Assert.ThrowsAny<Exception>(() => CryptoQueryStringHandler.DecryptQueryStrings(strAltered, "key one"));
     }
 }

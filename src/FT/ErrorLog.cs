@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using FT.GenericBL;
 
 namespace FT
 {
@@ -25,7 +26,7 @@ namespace FT
             }
             lock (objLogLock)
             {
-                File.AppendAllText(GenericBL.GenericConfigManager.ERROR_LOG_FILE, strEntry);
+                File.AppendAllText(GenericConfigManager.ERROR_LOG_FILE, strEntry);
             }
         }
     }
