@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds the site and serves it on http://127.0.0.1:$PORT (8080 by default) with nginx in front of
 # mono-fastcgi-server4 (on $PORT + 1), in the foreground until stopped. It serves a copy of the site in .run/,
-# with a fresh copy of the data file and the sign-in stand-in, so that tracked files stay unchanged.
+# with a fresh copy of the data file, a new query string key and the sign-in stand-in, so that tracked files stay unchanged.
 set -euo pipefail
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
@@ -10,6 +10,7 @@ RUN=$PWD/.run/$PORT
 dotnet build src/ModifyUserDetails.csproj -nologo -v q
 rm -rf "$RUN" && mkdir -p "$RUN/site"
 cp -r src/ModifyUserDetails.aspx src/Web.config src/App_Data src/bin stubs/SignIn.aspx "$RUN/site/"
+sed -i "s|key=\"QueryStringKey\" value=\"[^\"]*\"|key=\"QueryStringKey\" value=\"$(head -c 32 /dev/urandom | base64)\"|" "$RUN/site/Web.config"
 cat > "$RUN/nginx.conf" <<CONF
 daemon off;
 pid $RUN/nginx.pid;

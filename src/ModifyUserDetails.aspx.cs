@@ -336,7 +336,7 @@ public partial class ModifyUserDetails : BasePage
         parameters.Add("strUserID", strUserID);
         parameters.Add("strGroupID", strGroupID);
         parameters.Add("Index", strIndex);
-        string url = "?" + CryptoQueryStringHandler.EncryptQueryStrings(parameters,"<QUERYSTRING_KEY>");
+        string url = "?" + CryptoQueryStringHandler.EncryptQueryStrings(parameters,GenericConfigManager.QUERYSTRING_KEY);
         Response.Redirect(string.Format("{0}{1}", "ModifyUserDetails.aspx", url), false);
     }
 }

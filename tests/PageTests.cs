@@ -178,5 +178,8 @@ public class PageTests : IClassFixture<SiteFixture>
         {
             Assert.DoesNotContain(strText, strLocation);
         }
+        // the site's key is its own, not the placeholder that Web.config ships with
+        string strEncrypted = Uri.UnescapeDataString(strLocation.Substring(strLocation.IndexOf("q=") + 2));
+        Assert.ThrowsAny<Exception>(() => FT.CryptoQueryStringHandler.DecryptQueryStrings(strEncrypted, "<QUERYSTRING_KEY>"));
     }
 }

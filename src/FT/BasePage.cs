@@ -26,8 +26,7 @@ namespace FT
                 if (strEncrypted != null)
                 {
                     strClientQuery = Request.Url.Query.Substring(1);
-                    // the key that the pages encrypt their query strings with
-                    Context.RewritePath(Request.Path, string.Empty, CryptoQueryStringHandler.DecryptQueryStrings(strEncrypted, "<QUERYSTRING_KEY>"));
+                    Context.RewritePath(Request.Path, string.Empty, CryptoQueryStringHandler.DecryptQueryStrings(strEncrypted, GenericConfigManager.QUERYSTRING_KEY));
                 }
             }
             catch (Exception ex)

@@ -34,6 +34,14 @@ namespace FT.GenericBL
         }
 
         /// <summary>
+        /// The secret key that the pages encrypt their query strings with.
+        /// </summary>
+        public static string QUERYSTRING_KEY
+        {
+            get { return ConfigurationManager.AppSettings["QueryStringKey"]; }
+        }
+
+        /// <summary>
         /// Method:GetPath
         /// Input: strKey
         /// Output: string
