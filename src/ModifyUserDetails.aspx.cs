@@ -121,7 +121,7 @@ public partial class ModifyUserDetails : BasePage
 
         objUser = new User(SessionManager.GetLoggedinUser.UserId, SessionManager.GetLoggedinUser.GroupId);
         
-        GenericResponse objResponse = objUser.GetModifiedMFDetails();
+        GenericResponse objResponse = objUser.GetModifiedDetails();
         if (!objResponse.ResponseStatus)
         {
             objUser = new User(SessionManager.GetLoggedinUser.UserId, SessionManager.GetLoggedinUser.GroupId);
@@ -221,7 +221,7 @@ public partial class ModifyUserDetails : BasePage
             objUser.Occupation = ddlOccupation.SelectedValue;
             objUser.TaxStatus = ddlTaxStatus.SelectedValue;
 
-            GenericResponse response = objUser.SaveModifiedMFDetails();
+            GenericResponse response = objUser.SaveModifiedContactDetails();
             if (response.ResponseStatus)
             {
                 lblMessage.Text = Convert.ToString(response.Messages[0]);
@@ -267,7 +267,7 @@ public partial class ModifyUserDetails : BasePage
             objUser.MFGuardian.ApplicantDOB = txtMFGuardianDOB.Value.Trim();
             objUser.MFGuardian.ApplicantAddress = txtMFGuardianAdd.Text.ToUpper().Trim();
             
-            GenericResponse response = objUser.ModifyUserDetails();
+            GenericResponse response = objUser.SaveModifiedMFDetails();
 
             if (response.ResponseStatus)
             {

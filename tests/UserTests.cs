@@ -19,14 +19,14 @@ public class UserTests
         objUser.EnteredBy = "U1003";
         objUser.AddressLine1 = "9 ASHRAM ROAD";
         objUser.MobileNo = GenericMethods.Compress("9825099999");
-        Assert.True(objUser.SaveModifiedMFDetails().ResponseStatus);
+        Assert.True(objUser.SaveModifiedContactDetails().ResponseStatus);
         objUser.MFNominee.ApplicantFirstName = "RAVI";
         objUser.MFGuardian.ApplicantPANNo = "AAAPP1111A";
-        Assert.True(objUser.ModifyUserDetails().ResponseStatus);
+        Assert.True(objUser.SaveModifiedMFDetails().ResponseStatus);
 
         User objLoaded = new User("U1003", "G02");
         Assert.Equal("7 CG ROAD", objLoaded.AddressLine1);
-        Assert.True(objLoaded.GetModifiedMFDetails().ResponseStatus);
+        Assert.True(objLoaded.GetModifiedDetails().ResponseStatus);
         string strToday = DateTime.Now.ToString("dd-MM-yyyy");
         Assert.Equal(new[] { "9 ASHRAM ROAD", "9825099999", "Pending", strToday },
             new[] { objLoaded.AddressLine1, GenericMethods.UnCompress(objLoaded.MobileNo), objLoaded.RequestStatus, objLoaded.Date });
@@ -39,7 +39,7 @@ public class UserTests
     public void UserWithNoRequestKeepsCurrentDetails()
     {
         User objUser = new User("U1001", "G01");
-        Assert.False(objUser.GetModifiedMFDetails().ResponseStatus);
+        Assert.False(objUser.GetModifiedDetails().ResponseStatus);
         Assert.Equal(new[] { "12 MG ROAD", "9820012345", "SUNITA", "" },
             new[] { objUser.AddressLine1, GenericMethods.UnCompress(objUser.MobileNo), objUser.MFNominee.ApplicantFirstName, objUser.RequestStatus });
     }
@@ -50,7 +50,7 @@ public class UserTests
         User objUser = new User();
         objUser.UserId = "U1001";
         objUser.GroupId = "G02";
-        GenericResponse objResponse = objUser.SaveModifiedMFDetails();
+        GenericResponse objResponse = objUser.SaveModifiedContactDetails();
         Assert.False(objResponse.ResponseStatus);
         Assert.Contains("not found", Convert.ToString(objResponse.Messages[0]));
     }

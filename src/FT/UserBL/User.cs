@@ -63,13 +63,13 @@ namespace FT.UserBL
 
         #region Modification requests
         /// <summary>
-        /// Method:GetModifiedMFDetails
+        /// Method:GetModifiedDetails
         /// Input: None
         /// Output: GenericResponse
         /// Desc: Lays the user's latest contact details request and latest MF details request over the current details,
         /// with their status, date and reason. ResponseStatus is false when the user has no request.
         /// </summary>
-        public GenericResponse GetModifiedMFDetails()
+        public GenericResponse GetModifiedDetails()
         {
             GenericResponse objResponse = new GenericResponse();
             DataSet dsData = ReadData();
@@ -95,23 +95,23 @@ namespace FT.UserBL
         }
 
         /// <summary>
-        /// Method:SaveModifiedMFDetails
+        /// Method:SaveModifiedContactDetails
         /// Input: None
         /// Output: GenericResponse
         /// Desc: Saves a request to modify the user's contact details.
         /// </summary>
-        public GenericResponse SaveModifiedMFDetails()
+        public GenericResponse SaveModifiedContactDetails()
         {
             return SaveRequest("ContactRequest", WriteContactDetails, "contact details");
         }
 
         /// <summary>
-        /// Method:ModifyUserDetails
+        /// Method:SaveModifiedMFDetails
         /// Input: None
         /// Output: GenericResponse
         /// Desc: Saves a request to modify the user's MF nominee and guardian details.
         /// </summary>
-        public GenericResponse ModifyUserDetails()
+        public GenericResponse SaveModifiedMFDetails()
         {
             return SaveRequest("MFRequest", WriteMFDetails, "MF nominee and guardian details");
         }
