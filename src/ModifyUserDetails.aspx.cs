@@ -31,9 +31,9 @@ public partial class ModifyUserDetails : BasePage
                 mvModifyUserDetails.ActiveViewIndex = iActiveViewIndex;
                 hidDate.Value = DateTime.Now.ToString("dd-MM-yyyy");
 
-                if (Request.QueryString["Index"] != null && Request.QueryString["Index"].ToString().Trim() != "")
+                if (Request.QueryString["Index"] != null && Request.QueryString["Index"].Trim() != "")
                 {
-                    iActiveViewIndex = Convert.ToInt32(Request.QueryString["Index"].ToString());
+                    iActiveViewIndex = Convert.ToInt32(Request.QueryString["Index"]);
                     lblMessage.Text = string.Empty;
                     lblMessageMFDetails.Text = string.Empty;
                 }
@@ -135,18 +135,18 @@ public partial class ModifyUserDetails : BasePage
         ddlCity.SelectedValue = objUser.City.Trim();
         txtPINCode.Text = objUser.PINCode.Trim();
 
-        if (objUser.Phone != null && Convert.ToString(objUser.Phone) != "")
+        if (objUser.Phone != null && objUser.Phone != "")
         {
             txtResiPhone.Text = GenericMethods.UnCompress(objUser.Phone);
         }
-        if (objUser.MobileNo != null && Convert.ToString(objUser.MobileNo) != "")
+        if (objUser.MobileNo != null && objUser.MobileNo != "")
         {
             txtMobileNo.Text = GenericMethods.UnCompress(objUser.MobileNo);
         }
         
         txtResiFax.Text = objUser.Fax.Trim();
 
-        if (objUser.EMailId != null && Convert.ToString(objUser.EMailId) != "")
+        if (objUser.EMailId != null && objUser.EMailId != "")
         {
             txtEmail.Text = GenericMethods.UnCompress(objUser.EMailId);
         }
@@ -205,7 +205,7 @@ public partial class ModifyUserDetails : BasePage
             objUser = new User();
             objUser.UserId = SessionManager.GetLoggedinUser.UserId;
             objUser.GroupId = SessionManager.GetLoggedinUser.GroupId;
-            objUser.EnteredBy = SessionManager.GetLoggedinUser.UserId.ToString();
+            objUser.EnteredBy = SessionManager.GetLoggedinUser.UserId;
 
             //populating Controls value 
             objUser.AddressLine1 = txtAdd1.Text.Trim().ToUpper();
@@ -251,7 +251,7 @@ public partial class ModifyUserDetails : BasePage
             objUser = new User();
             objUser.UserId = SessionManager.GetLoggedinUser.UserId;
             objUser.GroupId = SessionManager.GetLoggedinUser.GroupId;
-            objUser.EnteredBy = SessionManager.GetLoggedinUser.UserId.ToString();
+            objUser.EnteredBy = SessionManager.GetLoggedinUser.UserId;
 
             objUser.MFNominee = new UserApplicant();
             objUser.MFNominee.ApplicantFirstName = txtMFNomineeFName.Text.ToUpper().Trim();
