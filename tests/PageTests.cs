@@ -48,7 +48,7 @@ public sealed class SiteFixture : IDisposable
 }
 
 /// <summary>
-/// What the page does, as a browser does them against the started site: GETs and postbacks.
+/// The page's tasks, as a browser does them against the started site: GETs and postbacks.
 /// </summary>
 public class PageTests : IClassFixture<SiteFixture>
 {
